@@ -49,5 +49,20 @@ namespace LanguageLibs.Tests
             string format = GetLangString.thisLangString(ResStringsNameForDT6650_Custom.tip_refresh);
             Assert.Equal("COM1 COM port haven't been selected，please refresh", string.Format(format, "COM1", "please refresh"));
         }
+
+        [Fact]
+        public void MenuAndProgramKeysHaveChineseText()
+        {
+            LangUtil.This_Lang = Meterbox_LANG.MB_CHINESE;
+            Assert.Equal("文件", GetLangString.thisLangString(ResStringsNameForMenu.MSG_FILE));
+            Assert.Equal("退出", GetLangString.thisLangString(ResStringsNameForMenu.MSG_EXIT));
+            Assert.Equal("关于.....", GetLangString.thisLangString(ResStringsNameForMenu.MSG_ABOUT));
+            Assert.Equal("确认", GetLangString.thisLangString(ResStringsName.MSG_YES));
+            Assert.Equal("线程取消", GetLangString.thisLangString(ResStringsName.MSG_CANCEL));
+            Assert.Equal("METERBOX", GetLangString.thisLangString(ResStringsName.METERBOX));
+            var menuKeys = typeof(ResStringsNameForMenu).GetFields(BindingFlags.Public | BindingFlags.Static)
+                .Select(f => (string)f.GetValue(null));
+            Assert.All(menuKeys, k => Assert.False(string.IsNullOrEmpty(GetLangString.thisLangString(k)), k));
+        }
     }
 }
