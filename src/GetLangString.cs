@@ -21,8 +21,8 @@ namespace EVDARIA.Meterbox.LanguageLibs
             Assembly asm = Assembly.GetExecutingAssembly();
             // The base name is chosen from LangUtil.This_Lang at call time, so a language switch
             // takes effect on the next lookup without any reset.
-            string manifestResourceName = thisLangBaseResxName();
-            ResourceManager reMgr = new ResourceManager(manifestResourceName, asm);
+            string baseName = thisLangBaseResxName();
+            ResourceManager reMgr = new ResourceManager(baseName, asm);
             // No culture is passed, so the thread's CurrentUICulture decides which satellite
             // resources are consulted. A key that is absent from the chosen resource set returns
             // null rather than throwing.
